@@ -33,4 +33,28 @@ public class StolenCarTests : EngineTest {
 		counter.Clean_obj();
 		Assert.Equal(new[] { false, false, false }, Shown(counter));
 	}
+
+	[Fact]
+	public void Adding_past_the_last_object_shows_nothing_more()
+	{
+		Thief_Car_Count counter = Counter(2);
+
+		for (int i = 0; i < 3; i++) counter.Add_Obj();
+
+		Assert.Equal(new[] { true, true }, Shown(counter));
+	}
+
+	[Fact]
+	public void Enable_Disable_follows_the_first_object_and_untags_all()
+	{
+		Thief_Car_Count counter = Counter(3);
+		counter.Add_Obj();
+
+		counter.Enable_Disable_obj();
+		Assert.Equal(new[] { false, false, false }, Shown(counter));
+		Assert.All(counter.Steal_obj, car => Assert.Equal("Untagged", car.tag));
+
+		counter.Enable_Disable_obj();
+		Assert.Equal(new[] { true, true, true }, Shown(counter));
+	}
 }
