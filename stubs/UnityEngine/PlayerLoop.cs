@@ -107,7 +107,7 @@ namespace UnityEngine
 			foreach (MonoBehaviour script in Live()) Call(script, "OnDrawGizmos");
 		}
 
-		internal static IEnumerable<GameObject> SceneObjects()
+		static GameObject[] SceneObjects()
 		{
 			return objects.Where(go => !go.asset && !go.destroyed && go.activeInHierarchy).ToArray();
 		}
@@ -119,8 +119,8 @@ namespace UnityEngine
 
 		internal static Object[] Find(Type type)
 		{
-			if (type == typeof(GameObject)) return SceneObjects().ToArray();
-			return SceneObjects().SelectMany(go => go.components).Where(type.IsInstanceOfType).ToArray();
+			if (type == typeof(GameObject)) return SceneObjects();
+			return Scene<Component>().Where(type.IsInstanceOfType).ToArray();
 		}
 
 		static IEnumerable<MonoBehaviour> Live()
