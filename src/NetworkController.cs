@@ -6,9 +6,6 @@ using UnityEngine;
 /// </summary>
 public class NetworkController : MonoBehaviour {
 
-	public int connections = 8;
-	public int port = 25000;
-
 	void Awake()
 	{
 		DontDestroyOnLoad(gameObject);
@@ -16,7 +13,8 @@ public class NetworkController : MonoBehaviour {
 
 	public void StartServer()
 	{
-		Network.InitializeServer(connections, port, false);
+		// Up to 8 players, on port 25000, without NAT punchthrough.
+		Network.InitializeServer(8, 25000, false);
 		Application.LoadLevel("game");
 
 		foreach (GameObject go in FindObjectsOfType(typeof(GameObject)))

@@ -5,8 +5,6 @@ using UnityEngine;
 /// </summary>
 public class TrailInstance : MonoBehaviour {
 
-	public float lifeTime = 0.5f;
-
 	public void Calculate(float distance, Vector3 start, Vector3 end)
 	{
 		// One point for each unit of distance, and at least the two ends.
@@ -16,6 +14,7 @@ public class TrailInstance : MonoBehaviour {
 		for (int i = 0; i < points; i++)
 			line.SetPosition(i, Vector3.Lerp(start, end, i / (points - 1f)));
 
-		Destroy(gameObject, lifeTime);
+		// The trail shows for half a second.
+		Destroy(gameObject, 0.5f);
 	}
 }
