@@ -272,8 +272,7 @@ public class UI_Menu : MonoBehaviour
 	//Выбор языка
 	public void select_lang()
 	{
-		 // Cycles from 0 to 11 and wraps to 0. A stored 12 or 13 matches no case and stays
-		 // unchanged.
+		 // Cycles from 0 to 13 and wraps to 0.
 		 switch(language)
 	   	 {
 			case 0:
@@ -332,6 +331,16 @@ public class UI_Menu : MonoBehaviour
 			break;
 			
 			case 11:
+				PlayerPrefs.SetInt("language", 12);
+				language = PlayerPrefs.GetInt("language");
+			break;
+			
+			case 12:
+				PlayerPrefs.SetInt("language", 13);
+				language = PlayerPrefs.GetInt("language");
+			break;
+			
+			case 13:
 				PlayerPrefs.SetInt("language", 0);
 				language = PlayerPrefs.GetInt("language");
 			break;
@@ -364,9 +373,10 @@ public class UI_Menu : MonoBehaviour
 	//Сброс игры
 	public void Reset_Game()
 	{
-		// This wipes every key, including language and Sound. The language field in memory keeps
-		// its old value.
+		// This wipes every key, including language and Sound, and shows the wiped settings.
 		PlayerPrefs.DeleteAll();
+		language = PlayerPrefs.GetInt("language");
+		Switch_Options(0);
 		Button_Click(2);
 		Debug.Log("Game Reset completed");
 	}

@@ -117,20 +117,20 @@ public class MenuTests : EngineTest {
 	}
 
 	[Fact]
-	public void Language_wraps_from_the_twelfth_to_the_first_and_a_stored_thirteenth_stays()
+	public void Language_steps_from_the_twelfth_to_Thai_and_wraps_from_the_fourteenth_to_the_first()
 	{
 		PlayerPrefs.SetInt("language", 11);
 		UI_Menu menu = Open();
 		Click("language");
-		Assert.Equal(0, PlayerPrefs.GetInt("language"));
-		Assert.Equal("EN", menu.Text_Checkmark.text);
-
-		PlayerPrefs.SetInt("language", 12);
-		menu = Open();
-		Click("language");
 		Assert.Equal(12, PlayerPrefs.GetInt("language"));
 		Assert.Equal("TH", menu.Text_Checkmark.text);
 		Assert.Equal("เกมใหม่", menu.Text_Start.text);
+
+		PlayerPrefs.SetInt("language", 13);
+		menu = Open();
+		Click("language");
+		Assert.Equal(0, PlayerPrefs.GetInt("language"));
+		Assert.Equal("EN", menu.Text_Checkmark.text);
 	}
 
 	[Fact]
@@ -174,10 +174,11 @@ public class MenuTests : EngineTest {
 	}
 
 	[Fact]
-	public void Reset_wipes_money_and_language_and_shows_the_main_panel()
+	public void Reset_wipes_money_language_and_mute_and_shows_them_on_the_main_panel()
 	{
 		PlayerPrefs.SetInt("pl_m", 1000);
-		PlayerPrefs.SetInt("language", 1);
+		PlayerPrefs.SetInt("language", 3);
+		PlayerPrefs.SetInt("Sound", 1);
 		UI_Menu menu = Open();
 
 		Click("options");
@@ -187,6 +188,9 @@ public class MenuTests : EngineTest {
 		Assert.Equal("0$", menu.Text_money.text);
 		Assert.Equal(0, PlayerPrefs.GetInt("language"));
 		Assert.Equal("NEW GAME", menu.Text_Start.text);
+		Assert.Equal("EN", menu.Text_Checkmark.text);
+		Assert.True(menu.Toggle_Sound.isOn);
+		Assert.False(AudioListener.pause);
 		Assert.Equal(new[] { "Panel_MainMenu" }, OpenPanels(menu));
 	}
 

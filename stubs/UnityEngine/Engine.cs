@@ -58,7 +58,7 @@ namespace UnityEngine
 	/// run as on a device; written on every change.</summary>
 	public static class PlayerPrefs
 	{
-		static string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "unity-stand-in", "PlayerPrefs.txt");
+		static string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "unity-stand-in", "PlayerPrefs.txt");
 		static Dictionary<string, int> values;
 
 		/// <summary>For the host: where the preferences are kept.</summary>
