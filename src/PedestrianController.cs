@@ -44,8 +44,8 @@ public class PedestrianController : MonoBehaviour
 	
 	void UpdateSpeed(out float carSpeed)
     {
-        // Reports the world-space z velocity, not the speed along the pedestrian's facing.
-        carSpeed = body.velocity.z;
+        // Reports the body's speed, whichever way it walks.
+        carSpeed = body.velocity.magnitude;
     }
 
     void OnAIUpdate(float steering, float brake, float throttle, bool isUpSideDown)
@@ -163,6 +163,7 @@ public class PedestrianController : MonoBehaviour
 		body.useGravity = true;
 		animator.applyRootMotion = false;
 		dead = false;
+		animator.SetBool ("Dead", false);
 		
 		HP_enemy = 100;
 	}

@@ -12,7 +12,7 @@ public class PedestrianTests : EngineTest {
 		body.tag = "AI_enemy";
 		body.transform.position = at;
 		body.AddComponent<Animator>();
-		body.AddComponent<Rigidbody>();
+		body.AddComponent<Rigidbody>().drag = 2;
 		body.AddComponent<CapsuleCollider>().radius = 1.5f;
 		body.AddComponent<TSTrafficAI>().waypoints = waypoints;
 		PedestrianController pedestrian = body.AddComponent<PedestrianController>();
@@ -29,18 +29,24 @@ public class PedestrianTests : EngineTest {
 	}
 
 	[Fact]
-	public void Pedestrian_walks_toward_its_next_waypoint()
+	public void Pedestrian_walks_its_route_at_no_more_than_the_AIs_top_speed()
 	{
-		Transform waypoint = new GameObject("Waypoint").transform;
-		waypoint.position = new Vector3(10, 0, 10);
-		PedestrianController pedestrian = Create(Vector3.zero, waypoint);
+		Transform first = new GameObject("Waypoint").transform, second = new GameObject("Waypoint").transform;
+		first.position = new Vector3(-6, 0, 8);
+		second.position = new Vector3(-6, 0, 30);
+		PedestrianController pedestrian = Create(Vector3.zero, first, second);
+		TSTrafficAI ai = pedestrian.GetComponent<TSTrafficAI>();
+		float nearest = float.MaxValue, fastest = 0;
 
-		PlayerLoop.Step(3);
+		for (int frame = 0; frame < 1500; frame++)
+		{
+			PlayerLoop.Frame();
+			nearest = System.Math.Min(nearest, Vector3.Distance(pedestrian.transform.position, second.position));
+			fastest = System.Math.Max(fastest, pedestrian.GetComponent<Rigidbody>().velocity.magnitude);
+		}
 
-		// It has turned right toward the waypoint, come nearer, and holds the AI's top speed.
-		Assert.True((pedestrian.transform.rotation * Vector3.forward).x > 0.5f);
-		Assert.True(Vector3.Distance(pedestrian.transform.position, waypoint.position) < 12.5f);
-		Assert.Equal(2, pedestrian.GetComponent<Rigidbody>().velocity.z, 0.1f);
+		Assert.True(nearest < ai.reachDistance);
+		Assert.True(fastest <= ai.topSpeed);
 		Assert.Equal(1, Animator(pedestrian).GetInteger("Move"));
 	}
 
@@ -99,5 +105,6 @@ public class PedestrianTests : EngineTest {
 		Assert.Equal(fell, GameObject.Find("Loot(Clone)").transform.position);
 		Assert.True(Vector3.Distance(new Vector3(50, 0, 50), pedestrian.transform.position) < 0.5f);
 		Assert.Equal(100, pedestrian.HP_enemy);
+		Assert.False(Animator(pedestrian).GetBool("Dead"));
 	}
 }

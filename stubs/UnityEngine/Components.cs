@@ -30,6 +30,7 @@ namespace UnityEngine
 	{
 		public Vector3 velocity;
 		public float mass = 1;
+		public float drag;
 		public bool isKinematic;
 		public bool useGravity = true;
 		public RigidbodyConstraints constraints;
@@ -38,13 +39,15 @@ namespace UnityEngine
 		public void AddRelativeForce(Vector3 relativeForce) { force += transform.TransformDirection(relativeForce); }
 		public void AddForceAtPosition(Vector3 force, Vector3 position) { this.force += force; }
 
-		// Forces gathered since the last step change the velocity, which moves a body that is not
-		// kinematic. Gravity is not applied: with no ground to stand on, bodies would only fall.
+		// Forces gathered since the last step change the velocity, drag then slows it, and it moves
+		// a body that is not kinematic. Gravity is not applied: with no ground to stand on, bodies
+		// would only fall.
 		internal void Step(float dt)
 		{
 			if (!isKinematic)
 			{
 				velocity += force / mass * dt;
+				velocity *= Mathf.Clamp01(1 - drag * dt);
 				transform.position += velocity * dt;
 			}
 			force = Vector3.zero;
