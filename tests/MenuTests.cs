@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -20,12 +19,6 @@ public class MenuTests : EngineTest {
 	{
 		Assert.True(Program.Click(word));
 		PlayerLoop.Frame();
-	}
-
-	static string[] OpenPanels(UI_Menu menu)
-	{
-		return new[] { menu.Panel_MainMenu, menu.Panel_Options, menu.Panel_Bank, menu.Panel_Reset, menu.Panel_Black }
-			.Where(panel => panel.activeSelf).Select(panel => panel.name).ToArray();
 	}
 
 	[Fact]
@@ -78,7 +71,7 @@ public class MenuTests : EngineTest {
 
 		Click(word);
 
-		Assert.Equal(new[] { panel }, OpenPanels(menu));
+		Assert.Equal(new[] { panel }, Program.OpenPanels(menu));
 		Assert.Equal(clip, menu.ASourse.clip.name);
 		Assert.True(menu.ASourse.isPlaying);
 		Assert.Equal(word == "more" ? "market://search?q=pub:ExampleStudio" : null, Application.openedURL);
@@ -91,11 +84,11 @@ public class MenuTests : EngineTest {
 
 		Click("options");
 		Click("escape");
-		Assert.Equal(new[] { "Panel_Options" }, OpenPanels(menu));
+		Assert.Equal(new[] { "Panel_Options" }, Program.OpenPanels(menu));
 
 		Click("bank");
 		Click("escape");
-		Assert.Equal(new[] { "Panel_MainMenu" }, OpenPanels(menu));
+		Assert.Equal(new[] { "Panel_MainMenu" }, Program.OpenPanels(menu));
 		Assert.Equal("UI_Off", menu.ASourse.clip.name);
 	}
 
@@ -191,7 +184,7 @@ public class MenuTests : EngineTest {
 		Assert.Equal("EN", menu.Text_Checkmark.text);
 		Assert.True(menu.Toggle_Sound.isOn);
 		Assert.False(AudioListener.pause);
-		Assert.Equal(new[] { "Panel_MainMenu" }, OpenPanels(menu));
+		Assert.Equal(new[] { "Panel_MainMenu" }, Program.OpenPanels(menu));
 	}
 
 	[Fact]

@@ -70,6 +70,13 @@ public static class Program {
 		return game != null && (held.GetValue(game) as NetworkController) != null;
 	}
 
+	/// <summary>The names of the menu's panels that are open.</summary>
+	public static string[] OpenPanels(UI_Menu menu)
+	{
+		return new[] { menu.Panel_MainMenu, menu.Panel_Options, menu.Panel_Bank, menu.Panel_Reset, menu.Panel_Black }
+			.Where(panel => panel.activeSelf).Select(panel => panel.name).ToArray();
+	}
+
 	static void Show()
 	{
 		Console.WriteLine("Level: " + Application.loadedLevelName);
@@ -87,8 +94,7 @@ public static class Program {
 		Console.WriteLine("Texts: " + string.Join(" | ", new[] { menu.Text_Start, menu.Text_Options, menu.Text_options_sound,
 			menu.Text_options_language, menu.Text_options_reset_game, menu.Text_back, menu.Text_menu_options_info,
 			menu.Text_yes, menu.Text_no }.Select(text => text.text)));
-		Console.WriteLine("Panel: " + string.Join(", ", new[] { menu.Panel_MainMenu, menu.Panel_Options, menu.Panel_Bank,
-			menu.Panel_Reset, menu.Panel_Black }.Where(panel => panel.activeSelf).Select(panel => panel.name)));
+		Console.WriteLine("Panel: " + string.Join(", ", OpenPanels(menu)));
 		Console.WriteLine("Sound: " + (menu.Toggle_Sound.isOn ? "on" : "off") + ", listener " + (AudioListener.pause ? "paused" : "playing"));
 		Console.WriteLine();
 	}
