@@ -73,7 +73,7 @@ public class Rrojectile : MonoBehaviour {
 		var listener = FindObjectOfType (typeof(AudioListener)) as AudioListener;
 		// The cutoff drops 200 Hz per unit of distance from the listener, with a floor of 100. At
 		// 20 units the cap is 6000 Hz.
-		l.cutoffFrequency = Mathf.Clamp (l.cutoffFrequency, 100, 10000 - Vector3.Distance (expl.transform.position, listener.transform.position) * 200);
+		l.cutoffFrequency = Mathf.Clamp (l.cutoffFrequency, 100, Mathf.Max (100, 10000 - Vector3.Distance (expl.transform.position, listener.transform.position) * 200));
 		expl.audio.Play();
 		Destroy(expl,7);
 		

@@ -64,6 +64,7 @@ public class Warp_Room : MonoBehaviour {
 	void OnTriggerEnter(Collider other) {
 		if(isWarp&&other.gameObject.tag=="Player"){
 				player = other.gameObject;
+				StopCoroutine("Warp_in_time");
 				StartCoroutine("Warp_in_time" ,.3f);
 				warpAnimator.Play("Locate");
 		}	

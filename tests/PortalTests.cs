@@ -77,6 +77,20 @@ public class PortalTests : EngineTest {
 	}
 
 	[Fact]
+	public void Entering_twice_within_the_delay_spawns_one_room_that_leaving_destroys()
+	{
+		Walk(portal.transform.position, 0.1f);
+		Walk(portal.transform.position + new Vector3(0, 0, 2.5f), 0.1f);
+		Walk(portal.transform.position, 0.5f);
+		Transform exit = GameObject.Find("WarpPoint").transform;
+		Walk(exit.position + new Vector3(0, 0, 2.5f), 0.1f);
+		Walk(exit.position, 0.5f);
+
+		Assert.Equal(portal.transform.position, player.transform.position);
+		Assert.Null(GameObject.Find("Home_1(Clone)"));
+	}
+
+	[Fact]
 	public void The_portal_arrived_on_rearms_only_once_the_player_is_two_units_away()
 	{
 		Walk(portal.transform.position, 0.5f);

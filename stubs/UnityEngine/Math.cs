@@ -163,6 +163,7 @@ namespace UnityEngine
 		public static float Abs(float f) { return Math.Abs(f); }
 		public static float Min(float a, float b) { return Math.Min(a, b); }
 		public static int Max(int a, int b) { return Math.Max(a, b); }
+		public static float Max(float a, float b) { return Math.Max(a, b); }
 		public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
 		public static float Sin(float f) { return (float)Math.Sin(f); }
 		public static float Cos(float f) { return (float)Math.Cos(f); }

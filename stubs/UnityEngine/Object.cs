@@ -63,8 +63,10 @@ namespace UnityEngine
 
 		public Coroutine StartCoroutine(string methodName, object value)
 		{
-			return StartCoroutine((IEnumerator)PlayerLoop.Call(this, methodName, value));
+			return PlayerLoop.StartCoroutine(this, (IEnumerator)PlayerLoop.Call(this, methodName, value), methodName);
 		}
+
+		public void StopCoroutine(string methodName) { PlayerLoop.StopCoroutine(this, methodName); }
 
 		public void Invoke(string methodName, float time) { PlayerLoop.Invoke(this, methodName, time); }
 	}

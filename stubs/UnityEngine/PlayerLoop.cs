@@ -29,7 +29,7 @@ namespace UnityEngine
 		{
 			public MonoBehaviour owner;
 			public IEnumerator steps;
-			public string invoke;
+			public string invoke, name;
 			public float due;
 			public int frame;
 		}
@@ -209,11 +209,17 @@ namespace UnityEngine
 				Debug.LogError("SendMessage " + name + " has no receiver!");
 		}
 
-		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator steps)
+		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator steps, string name = null)
 		{
-			var routine = new Routine { owner = owner, steps = steps };
+			var routine = new Routine { owner = owner, steps = steps, name = name };
 			if (Advance(routine)) routines.Add(routine);
 			return new Coroutine();
+		}
+
+		// Stops the owner's coroutines started by this method name.
+		internal static void StopCoroutine(MonoBehaviour owner, string name)
+		{
+			routines.RemoveAll(routine => routine.owner == owner && routine.name == name);
 		}
 
 		internal static void Invoke(MonoBehaviour owner, string name, float time)
