@@ -59,7 +59,7 @@ public class PedestrianController : MonoBehaviour
 	void Update () 
 	{
 		// Recomputed every frame, so restoring HP alone brings the pedestrian back to life.
-		dead = (HP_enemy <= 0)?(true):(false);
+		dead = HP_enemy <= 0;
 		
 		if(!drop & !dead)
 		{
@@ -152,7 +152,7 @@ public class PedestrianController : MonoBehaviour
 		// HP.
 		yield return new WaitForSeconds (10);
 		
-		GameObject temp_loot = Instantiate(loot, my_transform.position, my_transform.rotation) as GameObject;
+		Instantiate(loot, my_transform.position, my_transform.rotation);
 		
 		my_transform.GetComponent<CapsuleCollider>().isTrigger = false;
 		my_transform.position = resp.position;
