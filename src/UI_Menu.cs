@@ -14,7 +14,7 @@ public class UI_Menu : MonoBehaviour
 	
 	private bool button_click;
 	
-	private float temp_pl_m;
+	private float shown_pl_m;
 	private int pl_m;
 	
 	private int language;
@@ -82,28 +82,28 @@ public class UI_Menu : MonoBehaviour
 		pl_m = PlayerPrefs.GetInt("pl_m");
 		// Starting the displayed value equal to the stored one stops the money from counting up
 		// from zero when the menu opens.
-		temp_pl_m = pl_m;
+		shown_pl_m = pl_m;
 	}
 	
 	void Update () 
 	{
 	     pl_m = PlayerPrefs.GetInt("pl_m");
 		
-		if(temp_pl_m != pl_m)
+		if(shown_pl_m != pl_m)
 		{
 			// This eases the shown money toward the stored amount. At 60 fps each frame covers 5%
 			// of the gap, so going from 0 to 1000 shows 50 on the first frame.
-			temp_pl_m = Mathf.Lerp(temp_pl_m, (float)pl_m, Time.deltaTime * 3);
+			shown_pl_m = Mathf.Lerp(shown_pl_m, pl_m, Time.deltaTime * 3);
 			
 			// The value snaps once it is less than 5 below the target. When money drops, the
 			// difference is negative, so the display jumps straight to the new value.
-			if(pl_m - temp_pl_m < 5)
+			if(pl_m - shown_pl_m < 5)
 			{
-				temp_pl_m = pl_m;
+				shown_pl_m = pl_m;
 			}
 		}
 		
-		Text_money.text = (Mathf.Round(temp_pl_m)).ToString() + "$";
+		Text_money.text = (Mathf.Round(shown_pl_m)).ToString() + "$";
 		
 		Text_ammo_Glock.text = PlayerPrefs.GetInt("ammunition_GUN_1").ToString() + "|" + PlayerPrefs.GetInt("CLIP_GUN_1");
 		Text_ammo_UZI.text = PlayerPrefs.GetInt("ammunition_GUN_2").ToString() + "|" + PlayerPrefs.GetInt("CLIP_GUN_2");
