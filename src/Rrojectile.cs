@@ -10,7 +10,7 @@ public class Rrojectile : MonoBehaviour {
 	// Smoothed offset
 	private Vector3 correction;
 	private Vector3 dir;
-	private Vector3 TEMP_smoothed_offset;
+	private Vector3 smoothed_offset;
 	
 	void Awake() {
 		// Explodes after lifeTime even without a hit. This invokes the class's own Destroy().
@@ -25,10 +25,10 @@ public class Rrojectile : MonoBehaviour {
 	void FixedUpdate(){
 		// The offset drifts toward a fresh random target at 3 units/s, so the path wobbles
 		// smoothly instead of jittering.
-		TEMP_smoothed_offset = Vector3.MoveTowards(TEMP_smoothed_offset, Utils.RandomVector(0.15f), Time.fixedDeltaTime*3f);
+		smoothed_offset = Vector3.MoveTowards(smoothed_offset, Utils.RandomVector(0.15f), Time.fixedDeltaTime*3f);
 		
 		// Moves at 20 units/s along forward plus the wobble and a fixed bias.
-		transform.Translate((Vector3.forward + TEMP_smoothed_offset+correction) * Time.fixedDeltaTime*20f);
+		transform.Translate((Vector3.forward + smoothed_offset+correction) * Time.fixedDeltaTime*20f);
 
 		RaycastHit hit;
 
@@ -69,11 +69,11 @@ public class Rrojectile : MonoBehaviour {
 		// spawn explosion
 		
 		var expl = Instantiate (explosionPrefab, transform.position, Quaternion.identity) as GameObject;
-		var l = expl.GetComponent<AudioLowPassFilter> ();
+		var lowPass = expl.GetComponent<AudioLowPassFilter> ();
 		var listener = FindObjectOfType (typeof(AudioListener)) as AudioListener;
 		// The cutoff drops 200 Hz per unit of distance from the listener, with a floor of 100. At
 		// 20 units the cap is 6000 Hz.
-		l.cutoffFrequency = Mathf.Clamp (l.cutoffFrequency, 100, Mathf.Max (100, 10000 - Vector3.Distance (expl.transform.position, listener.transform.position) * 200));
+		lowPass.cutoffFrequency = Mathf.Clamp (lowPass.cutoffFrequency, 100, Mathf.Max (100, 10000 - Vector3.Distance (expl.transform.position, listener.transform.position) * 200));
 		expl.audio.Play();
 		Destroy(expl,7);
 		
